@@ -89,6 +89,10 @@ namespace ApiDefinition {
 
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSendSuper")]
 		public static extern void void_objc_msgSendSuper_int (IntPtr receiver, IntPtr selector, int arg1);
+
+		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
+		public static extern void void_objc_msgSend_UInt64 (IntPtr receiver, IntPtr selector, ulong arg1);
+
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
 		public static extern void void_objc_msgSend_bool (IntPtr receiver, IntPtr selector, byte arg1);
 

@@ -1,0 +1,24 @@
+// Stand-in for the iOS frameworks that the binding files name in `using` lines but do not call.
+namespace UIKit { static class Framework { } }
+namespace CoreGraphics { static class Framework { } }
+namespace Network { static class Framework { } }
+namespace CoreAudioKit { static class Framework { } }
+namespace CoreAnimation { static class Framework { } }
+namespace CoreMedia { static class Framework { } }
+namespace CoreImage { static class Framework { } }
+namespace SceneKit { static class Framework { } }
+namespace AVFoundation { static class Framework { } }
+namespace CoreLocation { static class Framework { } }
+namespace PdfKit { static class Framework { } }
+namespace CoreMotion { static class Framework { } }
+namespace MapKit { static class Framework { } }
+namespace Contacts { static class Framework { } }
+namespace AddressBook { static class Framework { } }
+namespace CoreText { static class Framework { } }
+namespace CoreData { static class Framework { } }
+namespace CoreVideo { static class Framework { } }
+namespace AudioToolbox { static class Framework { } }
+namespace CoreServices { static class Framework { } }
+namespace CloudKit { static class Framework { } }
+namespace ExternalAccessory { static class Framework { } }
+namespace NetworkExtension { static class Framework { } }
