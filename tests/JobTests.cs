@@ -37,6 +37,8 @@ public class JobTests {
 		rfid.ConnectBLE (found [0]);
 		Assert.True (rfid.IsOpened ());
 		Assert.Equal (87, rfid.CurrentBattery);
+		rfid.SetDelayDisconnectOnBackground (2.5);
+		Assert.Equal (2.5, rfid.DelayDisconnectOnBackground);
 		Assert.True (rfid.SetStopTagNum (5, 3, 2));
 		Assert.True (rfid.GetStopCondition ());
 		rfid.DisConnectBLE ();

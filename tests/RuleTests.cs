@@ -13,6 +13,18 @@ public class RuleTests {
 		public override void PcEpcRssiReceived (NSData pcEpc, int rssi) => Add ($"pcEpcRssi {Hex (pcEpc)} {rssi}");
 	}
 
+	class AppBleMgr : VelviVelBleMgr {
+		public override bool IsOpened => !base.IsOpened;
+	}
+
+	// A managed subclass reaches the native class through objc_msgSendSuper.
+	[Fact]
+	public void AppSubclassesSendToTheNativeSuperclass ()
+	{
+		Connect ();
+		Assert.False (new AppBleMgr ().IsOpened);
+	}
+
 	[Fact]
 	public void NullArgumentsThrowBeforeAnythingIsSent ()
 	{
