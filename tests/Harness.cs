@@ -15,6 +15,7 @@ static class Calls {
 	public static readonly List<string> Log = new ();
 	public static string Hex (NSData data) => data is null ? "nil" : Convert.ToHexString (data.ToArray ());
 	public static void Add (string call) => Log.Add (call);
+	public static NSData Bytes (string hex) => NSData.FromArray (Convert.FromHexString (hex));
 
 	public const string Epc1 = "300833B2DDD9014000000001";
 	public const string Sample = "reader R1\nreader R2\ntag " + Epc1 + " E2801105 -48\ntag 300833B2DDD9014000000002 -70\nbarcode 4006381333931\ninfo battery 87\ninfo deviceManufacturer Maker\ninfo supportTypes 0 4\ninfo rfidPowerMax 30";

@@ -8,8 +8,6 @@ using Xunit;
 using static Calls;
 
 public class JobTests {
-	static NSData Bytes (string hex) => NSData.FromArray (Convert.FromHexString (hex));
-
 	[Fact]
 	public void BleManagerScansConnectsSendsAndCloses ()
 	{

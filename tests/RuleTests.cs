@@ -7,8 +7,6 @@ using Xunit;
 using static Calls;
 
 public class RuleTests {
-	static NSData Bytes (string hex) => NSData.FromArray (Convert.FromHexString (hex));
-
 	class RssiCalls : RfidCalls {
 		public override void PcEpcRssiReceived (NSData pcEpc, int rssi) => Add ($"pcEpcRssi {Hex (pcEpc)} {rssi}");
 	}

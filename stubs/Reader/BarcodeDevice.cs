@@ -58,7 +58,7 @@ namespace Reader {
 		[Export ("getSleepBuzzer")] bool GetSleepBuzzer () => Answer ("didGetSleepBuzzerReceived:", Bool ("sleepBuzzer") ? 1 : 0);
 
 		[Export ("setSsiParamWithData:beepOn:")]
-		bool SetSsiParamWithData (NSData data, bool beep) => Set (null, ("ssiData", data.ToArray ())) && Answer ("receivedBarcodeSetSsiSuccess:", NSData.FromArray (data.ToArray ()));
+		bool SetSsiParamWithData (NSData data, bool beep) => Set (null, ("ssiData", data.ToArray ())) && Answer ("receivedBarcodeSetSsiSuccess:", data);
 
 		// Symbology settings merge into those stored; getSymbologies answers them all.
 		[Export ("setSsiParamWithDictionary:beepOn:")]
@@ -77,8 +77,8 @@ namespace Reader {
 
 		// The engine acknowledges each command or setting frame by returning it.
 		[Export ("setBarcodeEngineUserCommand:")] bool SetUserCommand (string command) => Answer ("ackUserCommandReceived:", Utf8 (command));
-		[Export ("sendBarcodeSettingData:")] bool SendSettingData (NSData data) => Answer ("ackUserCommandReceived:", NSData.FromArray (data.ToArray ()));
-		[Export ("sendBarcodeHoneywellSettingWithData:")] bool SendHoneywellSetting (NSData data) => Answer ("ackUserCommandReceived:", NSData.FromArray (data.ToArray ()));
+		[Export ("sendBarcodeSettingData:")] bool SendSettingData (NSData data) => Answer ("ackUserCommandReceived:", data);
+		[Export ("sendBarcodeHoneywellSettingWithData:")] bool SendHoneywellSetting (NSData data) => Answer ("ackUserCommandReceived:", data);
 
 		static readonly string [] settings = {
 			"androidHID", "iOSHID", "barcodeAutoOffTime", "barcodeTimeOut", "codeID", "customPrefix", "customSuffix", "isSymbologyPrefix",

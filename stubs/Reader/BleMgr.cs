@@ -31,7 +31,7 @@ namespace Reader {
 		{
 			if (!State.IsOpened || data is null)
 				return false;
-			State.Send (Delegate, "receive:", NSData.FromArray (data.ToArray ()));
+			State.Send (Delegate, "receive:", data);
 			return true;
 		}
 	}

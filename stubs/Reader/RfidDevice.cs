@@ -178,7 +178,7 @@ namespace Reader {
 			if (status != Status.Ok)
 				Error (status);
 			else
-				Reply ("genericReceived:", NSData.FromArray (command.ToArray ()));
+				Reply ("genericReceived:", command);
 			return true;
 		}
 
