@@ -80,7 +80,7 @@ static class Program {
 		_ = barcode.StartScan;
 
 		var info = VelviVelInfo.SharedInstance ();
-		Console.WriteLine ($"info: {info.DeviceName}, {info.DeviceManufacturer}, {info.DeviceModelNumber}, power {info.RfidPower} ({info.RfidPowerMin}..{info.RfidPowerMax}), RFID supported: {info.IsSupportType (0)}");
+		Console.WriteLine ($"info: {info.DeviceName}, {info.DeviceManufacturer}, {info.DeviceModelNumber}, power {info.RfidPower} ({info.RfidPowerMin}..{info.RfidPowerMax}), RFID supported: {info.IsSupportType ((int) SupportType.Rfid)}");
 		_ = rfid.ReaderInformation;
 
 		var lf = File.ReadLines (Environment.GetEnvironmentVariable ("READER_FILE")).FirstOrDefault (l => l.StartsWith ("lf "));

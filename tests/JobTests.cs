@@ -11,11 +11,11 @@ public class JobTests {
 	[Fact]
 	public void BleManagerScansConnectsSendsAndCloses ()
 	{
-		Scan ("reader A");
+		var found = Scan ("reader A\nreader B");
 		var ble = VelviVelBleMgr.SharedInstance ();
 		_ = ble.ScanBLE;
-		Assert.Equal (new [] { "scanBleStatus Ning", "found A", "scanBleStatus Stop" }, Log);
-		var found = Scan ("reader A\nreader B");
+		Assert.Equal (new [] { "scanBleStatus Ning", "found A", "found B", "scanBleStatus Stop" }, Log);
+		Log.Clear ();
 		ble.ConnectBLE (found [1]);
 		Assert.True (ble.IsOpened);
 		Assert.Equal ("B", ble.Pripheral.Name);

@@ -50,7 +50,7 @@ namespace Reader {
 
 		public static void Connect (CBPeripheral peripheral)
 		{
-			if (State.Readers.Contains (peripheral))
+			if (State.Readers.Exists (r => r.Name == peripheral?.Name))
 				State.SetConnected (peripheral);
 		}
 	}
