@@ -32,10 +32,8 @@ namespace Reader {
 		public void Reply (string selector, params object [] args)
 		{
 			foreach (var d in new [] { Own, DelegateDevice, DelegateRFID, DelegateBarcode }) {
-				if (d != NativeHandle.Zero && Runtime.RespondsToSelector (d, selector)) {
-					Runtime.SendMessage (d, selector, args);
+				if (State.Send (d, selector, args))
 					return;
-				}
 			}
 		}
 

@@ -120,10 +120,13 @@ namespace Reader {
 			return bytes is null ? null : Tags.FirstOrDefault (t => t.Epc.AsSpan ().SequenceEqual (bytes) || t.PcEpc.AsSpan ().SequenceEqual (bytes));
 		}
 
-		public static void Send (NativeHandle target, string selector, params object [] args)
+		// Sends only to a target that implements the selector; returns whether it was sent.
+		public static bool Send (NativeHandle target, string selector, params object [] args)
 		{
-			if (target != NativeHandle.Zero && Runtime.RespondsToSelector (target, selector))
-				Runtime.SendMessage (target, selector, args);
+			if (target == NativeHandle.Zero || !Runtime.RespondsToSelector (target, selector))
+				return false;
+			Runtime.SendMessage (target, selector, args);
+			return true;
 		}
 
 		// Connection changes reach the BLE manager's delegate and every device's delegateDevice.
