@@ -23,7 +23,7 @@ namespace GardeVan.IOS {
 		[Export ("getSDKVersion")]
 		string SDKVersion { get; }
 
-		// +(void)ShowPrintNSLog:(BOOL)isShow;
+		// +(void)showPrintNSLog:(BOOL)isShow;
 		// SDK Print문 제어
 		[Static]
 		[Export ("showPrintNSLog:")]
