@@ -58,11 +58,11 @@ namespace GardeVan.IOS {
 		{
 			// GetNonNullHandle throws ArgumentNullException, naming "data", when data is null. The
 			// native parameter is declared _Nonnull, and this check keeps a null from reaching it.
-			var __handle4 = data.GetNonNullHandle ("data");
+			var data__handle__ = data.GetNonNullHandle ("data");
 			// The selector string must match the Export attribute exactly, or a different or
 			// missing native method is hit. The helper's name spells out the native shape: no
 			// return value and one object-pointer argument.
-			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (This.Handle, Selector.GetHandle ("barcodeDataReceived:"), __handle4);
+			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (This.Handle, Selector.GetHandle ("barcodeDataReceived:"), data__handle__);
 			// After the handles are read, nothing else in the method touches This or data. Without
 			// these two KeepAlive calls, the collector could finalize either wrapper and release
 			// its native object while the native method is still running.
@@ -102,8 +102,8 @@ namespace GardeVan.IOS {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		internal static void _AckUserCommandReceived (IVelvivelBarcodeDeviceDelegate This, NSData rawData)
 		{
-			var __handle5 = rawData.GetNonNullHandle ("rawData");
-			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (This.Handle, Selector.GetHandle ("ackUserCommandReceived:"), __handle5);
+			var rawData__handle__ = rawData.GetNonNullHandle ("rawData");
+			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (This.Handle, Selector.GetHandle ("ackUserCommandReceived:"), rawData__handle__);
 			GC.KeepAlive (This);
 			GC.KeepAlive (rawData);
 		}
@@ -122,10 +122,10 @@ namespace GardeVan.IOS {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		internal static void _ReceivedBarcodeData (IVelvivelBarcodeDeviceDelegate This, NSData data)
 		{
-			var __handle6 = data.GetNonNullHandle ("data");
+			var data__handle__ = data.GetNonNullHandle ("data");
 			// The handle is taken before the send. A null data throws here, and the native object
 			// is then never messaged.
-			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (This.Handle, Selector.GetHandle ("receivedBarcodeData:"), __handle6);
+			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (This.Handle, Selector.GetHandle ("receivedBarcodeData:"), data__handle__);
 			GC.KeepAlive (This);
 			GC.KeepAlive (data);
 		}
@@ -143,8 +143,8 @@ namespace GardeVan.IOS {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		internal static void _ReceivedBypassPayload (IVelvivelBarcodeDeviceDelegate This, NSData rawData)
 		{
-			var __handle7 = rawData.GetNonNullHandle ("rawData");
-			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (This.Handle, Selector.GetHandle ("receivedBypassPayload:"), __handle7);
+			var rawData__handle__ = rawData.GetNonNullHandle ("rawData");
+			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (This.Handle, Selector.GetHandle ("receivedBypassPayload:"), rawData__handle__);
 			GC.KeepAlive (This);
 			GC.KeepAlive (rawData);
 		}
@@ -240,8 +240,8 @@ namespace GardeVan.IOS {
 		internal static void _ReceivedSleepBeep (IVelvivelBarcodeDeviceDelegate This, NSData data)
 		{
 			// A null data throws before any native call, with "data" named as the argument.
-			var __handle8 = data.GetNonNullHandle ("data");
-			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (This.Handle, Selector.GetHandle ("receivedSleepBeep:"), __handle8);
+			var data__handle__ = data.GetNonNullHandle ("data");
+			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (This.Handle, Selector.GetHandle ("receivedSleepBeep:"), data__handle__);
 			GC.KeepAlive (This);
 			GC.KeepAlive (data);
 		}
@@ -261,8 +261,8 @@ namespace GardeVan.IOS {
 		{
 			// Same null check and KeepAlive order as the other NSData helpers: handle first, then
 			// the send, then keep both objects alive.
-			var __handle9 = data.GetNonNullHandle ("data");
-			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (This.Handle, Selector.GetHandle ("receivedBarcodeSetSsiSuccess:"), __handle9);
+			var data__handle__ = data.GetNonNullHandle ("data");
+			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (This.Handle, Selector.GetHandle ("receivedBarcodeSetSsiSuccess:"), data__handle__);
 			GC.KeepAlive (This);
 			GC.KeepAlive (data);
 		}
@@ -282,8 +282,8 @@ namespace GardeVan.IOS {
 		{
 			// A null dictionary throws ArgumentNullException naming "symbols". An empty dictionary
 			// is not null and passes through.
-			var __handle10 = symbols.GetNonNullHandle ("symbols");
-			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (This.Handle, Selector.GetHandle ("receivedSymbologies:"), __handle10);
+			var symbols__handle__ = symbols.GetNonNullHandle ("symbols");
+			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (This.Handle, Selector.GetHandle ("receivedSymbologies:"), symbols__handle__);
 			GC.KeepAlive (This);
 			GC.KeepAlive (symbols);
 		}
@@ -303,11 +303,11 @@ namespace GardeVan.IOS {
 		{
 			// The string check runs before the send and whatever isOn is. A null data therefore
 			// throws even when isOn is false.
-			var __handle11 = data.GetNonNullHandle ("data");
+			var data__handle__ = data.GetNonNullHandle ("data");
 			// Arguments follow the selector order, the BOOL byte first and then the string handle.
 			// The msgSend variant was picked to match that order, so reordering the arguments
 			// would break the call.
-			global::ApiDefinition.Messaging.void_objc_msgSend_bool_NativeHandle (This.Handle, Selector.GetHandle ("receivedGetAutoLaunch:bundle:"), isOn ? (byte) 1 : (byte) 0, __handle11);
+			global::ApiDefinition.Messaging.void_objc_msgSend_bool_NativeHandle (This.Handle, Selector.GetHandle ("receivedGetAutoLaunch:bundle:"), isOn ? (byte) 1 : (byte) 0, data__handle__);
 			GC.KeepAlive (This);
 			GC.KeepAlive (data);
 		}
@@ -327,8 +327,8 @@ namespace GardeVan.IOS {
 		{
 			// A null security throws ArgumentNullException naming "security", and no message is
 			// sent.
-			var __handle12 = security.GetNonNullHandle ("security");
-			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (This.Handle, Selector.GetHandle ("receivedBarcodeSecurity:"), __handle12);
+			var security__handle__ = security.GetNonNullHandle ("security");
+			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (This.Handle, Selector.GetHandle ("receivedBarcodeSecurity:"), security__handle__);
 			GC.KeepAlive (This);
 			GC.KeepAlive (security);
 		}
@@ -346,11 +346,11 @@ namespace GardeVan.IOS {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		internal static void _ReceivedScanBarcodeData (IVelvivelBarcodeDeviceDelegate This, NSData barcodeData, VelviVel025SBarcodeType barcodeType)
 		{
-			var __handle13 = barcodeData.GetNonNullHandle ("barcodeData");
+			var barcodeData__handle__ = barcodeData.GetNonNullHandle ("barcodeData");
 			// The barcode type is cast to int, so the native method receives the enum member's
 			// numeric value. VelviVel025SBarcodeType's values must therefore line up with the
 			// native enum's.
-			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_int (This.Handle, Selector.GetHandle ("receivedScanBarcodeData:barcodeType:"), __handle13, (int) barcodeType);
+			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_int (This.Handle, Selector.GetHandle ("receivedScanBarcodeData:barcodeType:"), barcodeData__handle__, (int) barcodeType);
 			GC.KeepAlive (This);
 			GC.KeepAlive (barcodeData);
 		}

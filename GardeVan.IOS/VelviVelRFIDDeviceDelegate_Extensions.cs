@@ -4,7 +4,7 @@ using ApiDefinition;
 using Foundation;
 using ObjCRuntime;
 
-/// <summary>Extension methods for the VelviVelRFIDDelegate interface</summary>
+/// <summary>Extension methods for the IVelviVelRFIDDeviceDelegate interface</summary>
 /// <remarks>Allows to use the methods also in .NET iOS without needing to explicitly implement the interface</remarks>
 public static class VelviVelRFIDDeviceDelegate_Extensions
 {

@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Versioning;
-using objc_selector = ObjCRuntime.Selector;
 namespace GardeVan.IOS
 {
     /// <summary>
@@ -19,37 +18,37 @@ namespace GardeVan.IOS
         {
             // GetNonNullHandle throws when data is null before any message is sent, so the native
             // side never receives a nil payload through these helpers.
-            global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle(This.Handle, objc_selector.GetHandle("barcodeDataReceived:"), data.GetNonNullHandle(nameof(data)));
+            global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle(This.Handle, Selector.GetHandle("barcodeDataReceived:"), data.GetNonNullHandle(nameof(data)));
         }
 
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public static void ReceiveFactoryReset(this IVelvivelBarcodeDeviceDelegate This, int status)
         {
-            global::ApiDefinition.Messaging.void_objc_msgSend_int(This.Handle, objc_selector.GetHandle("receiveFactoryReset:"), status);
+            global::ApiDefinition.Messaging.void_objc_msgSend_int(This.Handle, Selector.GetHandle("receiveFactoryReset:"), status);
         }
 
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public static void AckUserCommandReceived(this IVelvivelBarcodeDeviceDelegate This, NSData rawData)
         {
-            global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle(This.Handle, objc_selector.GetHandle("ackUserCommandReceived:"), rawData.GetNonNullHandle(nameof(rawData)));
+            global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle(This.Handle, Selector.GetHandle("ackUserCommandReceived:"), rawData.GetNonNullHandle(nameof(rawData)));
         }
 
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public static void ReceivedBarcodeData(this IVelvivelBarcodeDeviceDelegate This, NSData data)
         {
-            global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle(This.Handle, objc_selector.GetHandle("receivedBarcodeData:"), data.GetNonNullHandle(nameof(data)));
+            global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle(This.Handle, Selector.GetHandle("receivedBarcodeData:"), data.GetNonNullHandle(nameof(data)));
         }
 
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public static void ReceivedBypassPayload(this IVelvivelBarcodeDeviceDelegate This, NSData rawData)
         {
-            global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle(This.Handle, objc_selector.GetHandle("receivedBypassPayload:"), rawData.GetNonNullHandle(nameof(rawData)));
+            global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle(This.Handle, Selector.GetHandle("receivedBypassPayload:"), rawData.GetNonNullHandle(nameof(rawData)));
         }
 
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public static void ReceivedCodeID(this IVelvivelBarcodeDeviceDelegate This, int codeID)
         {
-            global::ApiDefinition.Messaging.void_objc_msgSend_int(This.Handle, objc_selector.GetHandle("receivedCodeID:"), codeID);
+            global::ApiDefinition.Messaging.void_objc_msgSend_int(This.Handle, Selector.GetHandle("receivedCodeID:"), codeID);
         }
 
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -58,37 +57,37 @@ namespace GardeVan.IOS
             // The OCR callback shares the ReceivedCodeID name but has its own selector with three
             // flags; each bool is passed as one byte, 1 for true and 0 for false, matching the
             // native BOOL layout.
-            global::ApiDefinition.Messaging.void_objc_msgSend_bool_bool_bool(This.Handle, objc_selector.GetHandle("receivedOCR:ocrAon:ocrBOn:"), isNone ? (byte) 1 : (byte) 0, isOCRAon ? (byte) 1 : (byte) 0, isOCRBon ? (byte) 1 : (byte) 0);
+            global::ApiDefinition.Messaging.void_objc_msgSend_bool_bool_bool(This.Handle, Selector.GetHandle("receivedOCR:ocrAon:ocrBOn:"), isNone ? (byte) 1 : (byte) 0, isOCRAon ? (byte) 1 : (byte) 0, isOCRBon ? (byte) 1 : (byte) 0);
         }
 
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public static void ReceivedHID(this IVelvivelBarcodeDeviceDelegate This, bool hidOn, bool iOShidOn)
         {
-            global::ApiDefinition.Messaging.void_objc_msgSend_bool_bool(This.Handle, objc_selector.GetHandle("receivedHID:receivediOSHID:"), hidOn ? (byte) 1 : (byte) 0, iOShidOn ? (byte) 1 : (byte) 0);
+            global::ApiDefinition.Messaging.void_objc_msgSend_bool_bool(This.Handle, Selector.GetHandle("receivedHID:receivediOSHID:"), hidOn ? (byte) 1 : (byte) 0, iOShidOn ? (byte) 1 : (byte) 0);
         }
 
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public static void ReceivedPresentationMode(this IVelvivelBarcodeDeviceDelegate This, bool isOn)
         {
-            global::ApiDefinition.Messaging.void_objc_msgSend_bool(This.Handle, objc_selector.GetHandle("receivedPresentationMode:"), isOn ? (byte) 1 : (byte) 0);
+            global::ApiDefinition.Messaging.void_objc_msgSend_bool(This.Handle, Selector.GetHandle("receivedPresentationMode:"), isOn ? (byte) 1 : (byte) 0);
         }
 
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public static void ReceivedSleepBeep(this IVelvivelBarcodeDeviceDelegate This, NSData data)
         {
-            global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle(This.Handle, objc_selector.GetHandle("receivedSleepBeep:"), data.GetNonNullHandle(nameof(data)));
+            global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle(This.Handle, Selector.GetHandle("receivedSleepBeep:"), data.GetNonNullHandle(nameof(data)));
         }
 
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public static void ReceivedBarcodeSetSsiSuccess(this IVelvivelBarcodeDeviceDelegate This, NSData data)
         {
-            global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle(This.Handle, objc_selector.GetHandle("receivedBarcodeSetSsiSuccess:"), data.GetNonNullHandle(nameof(data)));
+            global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle(This.Handle, Selector.GetHandle("receivedBarcodeSetSsiSuccess:"), data.GetNonNullHandle(nameof(data)));
         }
 
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public static void ReceivedSymbologies(this IVelvivelBarcodeDeviceDelegate This, NSDictionary symbols)
         {
-            global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle(This.Handle, objc_selector.GetHandle("receivedSymbologies:"), symbols.GetNonNullHandle(nameof(symbols)));
+            global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle(This.Handle, Selector.GetHandle("receivedSymbologies:"), symbols.GetNonNullHandle(nameof(symbols)));
         }
 
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -97,13 +96,13 @@ namespace GardeVan.IOS
             // The string handle is taken first so that a null bundle argument throws before the
             // Boolean is converted or anything is sent.
             var dataHandle = data.GetNonNullHandle(nameof(data));
-            global::ApiDefinition.Messaging.void_objc_msgSend_bool_NativeHandle(This.Handle, objc_selector.GetHandle("receivedGetAutoLaunch:bundle:"), isOn ? (byte) 1 : (byte) 0, dataHandle);
+            global::ApiDefinition.Messaging.void_objc_msgSend_bool_NativeHandle(This.Handle, Selector.GetHandle("receivedGetAutoLaunch:bundle:"), isOn ? (byte) 1 : (byte) 0, dataHandle);
         }
 
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public static void ReceivedBarcodeSecurity(this IVelvivelBarcodeDeviceDelegate This, NSDictionary security)
         {
-            global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle(This.Handle, objc_selector.GetHandle("receivedBarcodeSecurity:"), security.GetNonNullHandle(nameof(security)));
+            global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle(This.Handle, Selector.GetHandle("receivedBarcodeSecurity:"), security.GetNonNullHandle(nameof(security)));
         }
 
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -111,43 +110,43 @@ namespace GardeVan.IOS
         {
             // The barcode type travels as its underlying int, so the enum values must stay aligned
             // with the native numbering.
-            global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_int(This.Handle, objc_selector.GetHandle("receivedScanBarcodeData:barcodeType:"), barcodeData.GetNonNullHandle(nameof(barcodeData)), (int)barcodeType);
+            global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_int(This.Handle, Selector.GetHandle("receivedScanBarcodeData:barcodeType:"), barcodeData.GetNonNullHandle(nameof(barcodeData)), (int)barcodeType);
         }
 
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public static void DidGetSleepBuzzerReceived(this IVelvivelBarcodeDeviceDelegate This, int sleepBuzzer)
         {
-            global::ApiDefinition.Messaging.void_objc_msgSend_int(This.Handle, objc_selector.GetHandle("didGetSleepBuzzerReceived:"), sleepBuzzer);
+            global::ApiDefinition.Messaging.void_objc_msgSend_int(This.Handle, Selector.GetHandle("didGetSleepBuzzerReceived:"), sleepBuzzer);
         }
 
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public static void DidSetSleepBuzzer(this IVelvivelBarcodeDeviceDelegate This, int status)
         {
-            global::ApiDefinition.Messaging.void_objc_msgSend_int(This.Handle, objc_selector.GetHandle("didSetSleepBuzzer:"), status);
+            global::ApiDefinition.Messaging.void_objc_msgSend_int(This.Handle, Selector.GetHandle("didSetSleepBuzzer:"), status);
         }
 
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public static void DidGetAutoOffTimeReceived(this IVelvivelBarcodeDeviceDelegate This, int time)
         {
-            global::ApiDefinition.Messaging.void_objc_msgSend_int(This.Handle, objc_selector.GetHandle("didGetAutoOffTimeReceived:"), time);
+            global::ApiDefinition.Messaging.void_objc_msgSend_int(This.Handle, Selector.GetHandle("didGetAutoOffTimeReceived:"), time);
         }
 
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public static void DidSetAutoOffTime(this IVelvivelBarcodeDeviceDelegate This, int status)
         {
-            global::ApiDefinition.Messaging.void_objc_msgSend_int(This.Handle, objc_selector.GetHandle("didSetAutoOffTime:"), status);
+            global::ApiDefinition.Messaging.void_objc_msgSend_int(This.Handle, Selector.GetHandle("didSetAutoOffTime:"), status);
         }
 
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public static void DidGetBarcodeTimeOutReceived(this IVelvivelBarcodeDeviceDelegate This, int barcodeTimeOut)
         {
-            global::ApiDefinition.Messaging.void_objc_msgSend_int(This.Handle, objc_selector.GetHandle("didGetBarcodeTimeOutReceived:"), barcodeTimeOut);
+            global::ApiDefinition.Messaging.void_objc_msgSend_int(This.Handle, Selector.GetHandle("didGetBarcodeTimeOutReceived:"), barcodeTimeOut);
         }
 
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public static void DidSetBarcodeTimeOut(this IVelvivelBarcodeDeviceDelegate This, int status)
         {
-            global::ApiDefinition.Messaging.void_objc_msgSend_int(This.Handle, objc_selector.GetHandle("didSetBarcodeTimeOut:"), status);
+            global::ApiDefinition.Messaging.void_objc_msgSend_int(This.Handle, Selector.GetHandle("didSetBarcodeTimeOut:"), status);
         }
     }
 
